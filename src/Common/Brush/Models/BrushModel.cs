@@ -1,0 +1,6 @@
+namespace Common.Brush.Models
+{
+    public class BrushModel : IPaintBrushModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using MiplWrapper;
+
+namespace Common.Brush.Models
+{
+    public class EraseSettingsHelper : IEraseSettings
+    {
+        public ImageInpaintMethodEnum ImageInpaintMethod { get; set; }
+    }
+}

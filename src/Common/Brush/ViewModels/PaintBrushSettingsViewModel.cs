@@ -1,0 +1,6 @@
+namespace Common.Brush.ViewModels
+{
+    public class PaintBrushSettingsViewModel
+    {
+    }
+}

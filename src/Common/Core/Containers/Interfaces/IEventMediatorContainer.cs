@@ -1,0 +1,6 @@
+namespace Common.Core.Containers.Interfaces
+{
+    public interface IEventMediatorContainer
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Core.Controllers
+{
+    public interface IUIController
+    {
+    }
+}

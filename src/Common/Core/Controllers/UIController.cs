@@ -1,0 +1,6 @@
+namespace Common.Core.Controllers
+{
+    public class UIController : IUIController
+    {
+    }
+}

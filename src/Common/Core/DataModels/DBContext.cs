@@ -1,0 +1,6 @@
+namespace Common.Core.DataModels
+{
+    public class DBContext
+    {
+    }
+}

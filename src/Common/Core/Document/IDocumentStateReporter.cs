@@ -1,0 +1,6 @@
+namespace Common.Core.Document
+{
+    public interface IDocumentStateReporter
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Core.Helpers.PathValidation
+{
+    public class PathValidator : IPathValidator
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Core.Images
+{
+    public interface IPreviewImageFactory
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Core.Interfaces.Instruments
+{
+    public interface IRadialModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Core.Interfaces.Presets
+{
+    public interface IPresetProcessingModel
+    {
+    }
+}

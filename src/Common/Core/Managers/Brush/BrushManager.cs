@@ -1,0 +1,6 @@
+namespace Common.Core.Managers.Brush
+{
+    public class BrushManager
+    {
+    }
+}

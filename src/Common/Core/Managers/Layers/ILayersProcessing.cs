@@ -1,0 +1,6 @@
+namespace Common.Core.Managers.Layers
+{
+    public interface ILayersProcessing
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Core.Managers
+{
+    public class RenderManager : IRenderManager
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Core.MiplModels
+{
+    public interface IPreviewReader
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Common.Infrastructure.Interfaces.Image;
+
+namespace Common.Core.MiplModels
+{
+    public class MiplImageWriter : IImageWriter
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Common.Core.Interfaces.Filters;
+
+namespace Common.Core.Models.Filters
+{
+    public class FiltersInfo : IFiltersInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Core.Models.Image.Coefficients
+{
+    public interface IImageSizeCoefficientCalculator
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Core.Models.Presets.Models.SizeModels
+{
+    public class PreviewPresetSizeModel
+    {
+    }
+}

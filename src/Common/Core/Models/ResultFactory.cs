@@ -1,0 +1,6 @@
+namespace Common.Core.Models
+{
+    public class ResultFactory : IResultFactory
+    {
+    }
+}

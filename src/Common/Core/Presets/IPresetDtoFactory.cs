@@ -1,0 +1,6 @@
+namespace Common.Core.Presets
+{
+    public interface IPresetDtoFactory
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Core.Storages
+{
+    public interface IPresetsStorage
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Crop.Models
+{
+    public class CropImageModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Files.FileSystem
+{
+    public class ZipArchiver : IArchiver
+    {
+    }
+}

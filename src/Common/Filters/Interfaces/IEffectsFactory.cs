@@ -1,0 +1,6 @@
+namespace Common.Filters.Interfaces
+{
+    public interface IEffectsFactory
+    {
+    }
+}

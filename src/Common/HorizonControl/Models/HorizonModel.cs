@@ -1,0 +1,6 @@
+namespace Common.HorizonControl.Models
+{
+    public class HorizonModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.HorizonControl.ViewModels
+{
+    public class HorizonSettingsViewModel
+    {
+    }
+}

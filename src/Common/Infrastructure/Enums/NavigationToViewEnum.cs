@@ -1,0 +1,11 @@
+namespace Common.Infrastructure.Enums
+{
+    public enum NavigationToViewEnum
+    {
+        Gallery,
+        LumaView,
+        Printshop,
+        FileMenuView,
+        PluginView
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Infrastructure.Images
+{
+    public class ImageWriterWrapper : IImageWriterWrapper
+    {
+    }
+}

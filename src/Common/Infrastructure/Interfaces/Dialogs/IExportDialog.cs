@@ -1,0 +1,6 @@
+namespace Common.Infrastructure.Interfaces.Dialogs
+{
+    public interface IExportDialog
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Infrastructure.Interfaces.Image
+{
+    public interface IImageWriter
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Infrastructure.Interfaces.Loggers
+{
+    public interface IAnalyticsLogger
+    {
+    }
+}

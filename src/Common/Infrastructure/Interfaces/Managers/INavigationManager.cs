@@ -1,0 +1,11 @@
+using Common.Infrastructure.Enums;
+
+namespace Common.Infrastructure.Interfaces.Managers
+{
+    public interface INavigationManager
+    {
+        NavigationToViewEnum GetCurrentModule();
+
+        void SetCurrentModule(NavigationToViewEnum module);
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Infrastructure.Interfaces.Plugin
+{
+    public interface IPluginSaver
+    {
+    }
+}

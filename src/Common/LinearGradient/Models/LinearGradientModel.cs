@@ -1,0 +1,6 @@
+namespace Common.LinearGradient.Models
+{
+    public class LinearGradientModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.LinearGradient.ViewModels
+{
+    public class LinearGradientSettingsViewModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.LoadImage.Models
+{
+    public class ImageLoader : IImageLoader
+    {
+    }
+}

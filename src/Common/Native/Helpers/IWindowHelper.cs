@@ -1,0 +1,6 @@
+namespace Common.Native.Helpers
+{
+    public interface IWindowHelper
+    {
+    }
+}

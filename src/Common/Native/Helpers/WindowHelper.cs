@@ -1,0 +1,6 @@
+namespace Common.Native.Helpers
+{
+    public class WindowHelper : IWindowHelper
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Native.Models
+{
+    public class DeviceNotificationListener
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Plugin
+{
+    public interface IPluginManager
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Common.Infrastructure.Interfaces.Plugin;
+
+namespace Common.Plugin
+{
+    public class PluginSaver : IPluginSaver
+    {
+    }
+}

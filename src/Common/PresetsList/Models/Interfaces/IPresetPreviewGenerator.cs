@@ -1,0 +1,6 @@
+namespace Common.PresetsList.Models.Interfaces
+{
+    public interface IPresetPreviewGenerator
+    {
+    }
+}

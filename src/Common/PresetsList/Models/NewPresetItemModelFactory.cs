@@ -1,0 +1,6 @@
+namespace Common.PresetsList.Models
+{
+    public class NewPresetItemModelFactory : INewPresetItemModelFactory
+    {
+    }
+}

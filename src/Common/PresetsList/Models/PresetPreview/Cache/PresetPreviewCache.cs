@@ -1,0 +1,6 @@
+namespace Common.PresetsList.Models.PresetPreview.Cache
+{
+    public class PresetPreviewCache : IPresetPreviewCache
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.RadialGradient.ViewModels
+{
+    public class RadialSettingsViewModel
+    {
+    }
+}

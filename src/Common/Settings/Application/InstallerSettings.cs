@@ -1,0 +1,8 @@
+using Common.Infrastructure.Interfaces;
+
+namespace Common.Settings.Application
+{
+    public class InstallerSettings : IInstallerSettings
+    {
+    }
+}

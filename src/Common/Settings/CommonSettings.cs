@@ -1,0 +1,6 @@
+namespace Common.Settings
+{
+    public class CommonSettings : ICommonSettings
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Settings.Trace
+{
+    public class DebugSettingsProvider : IDebugSettingsProvider
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.UI.Comparers
+{
+    public class PointComparer : IPointComparer
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.UI.Images
+{
+    public interface IImageResourcesProvider
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.UI.Images
+{
+    public class ImageResourcesProvider : IImageResourcesProvider
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Web.Helpers.Hardware
+{
+    public class HardwareHelper : IHardwareHelper
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Web.Licensing
+{
+    public class LicenseChecker
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.WebBrowser.Helpers
+{
+    public class CefHelper : ICefHelper
+    {
+    }
+}

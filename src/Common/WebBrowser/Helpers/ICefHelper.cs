@@ -1,0 +1,6 @@
+namespace Common.WebBrowser.Helpers
+{
+    public interface ICefHelper
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.Core.Interfaces
+{
+    public interface ILuminarImageDocument
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.Core.Managers
+{
+    public interface ILoadManager<T>
+    {
+    }
+}

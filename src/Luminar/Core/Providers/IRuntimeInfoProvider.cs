@@ -1,0 +1,6 @@
+namespace Luminar.Core.Providers
+{
+    public interface IRuntimeInfoProvider
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.DAM.AppBase.Factories
+{
+    public interface IShortcutsViewModelFactory
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Core.Documents
+{
+    public class DAMRevertibleOperationFactory : IOperationFactory
+    {
+    }
+}

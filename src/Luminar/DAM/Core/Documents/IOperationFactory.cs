@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Core.Documents
+{
+    public interface IOperationFactory
+    {
+    }
+}

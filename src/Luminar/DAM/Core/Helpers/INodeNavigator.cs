@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Core.Helpers
+{
+    public interface INodeNavigator
+    {
+    }
+}

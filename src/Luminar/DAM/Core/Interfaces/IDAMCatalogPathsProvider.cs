@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Core.Interfaces
+{
+    public interface IDAMCatalogPathsProvider
+    {
+    }
+}

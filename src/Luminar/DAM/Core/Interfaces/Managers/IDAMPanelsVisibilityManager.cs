@@ -1,0 +1,7 @@
+namespace Luminar.DAM.Core.Interfaces.Managers
+{
+    public interface IDAMPanelsVisibilityManager
+    {
+        bool IsSearchVisible { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Core.Interfaces.Printing
+{
+    public interface IPrintModel
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Luminar.DAM.Core.Interfaces.Managers;
+
+namespace Luminar.DAM.Core.Managers.Fake
+{
+    public class DBManagerFake : IDBManager
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Core.Managers
+{
+    public interface IRawJpgPairManager
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Core.Models.Preview
+{
+    public interface ISinglePreviewNotifier
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Core.Models
+{
+    public class RawJpgPairEventsGroup
+    {
+    }
+}

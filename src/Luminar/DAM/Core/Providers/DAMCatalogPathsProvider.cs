@@ -1,0 +1,8 @@
+using Luminar.DAM.Core.Interfaces;
+
+namespace Luminar.DAM.Core.Providers
+{
+    public class DAMCatalogPathsProvider : IDAMCatalogPathsProvider
+    {
+    }
+}

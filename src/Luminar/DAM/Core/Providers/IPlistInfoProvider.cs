@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Core.Providers
+{
+    public interface IPlistInfoProvider
+    {
+    }
+}

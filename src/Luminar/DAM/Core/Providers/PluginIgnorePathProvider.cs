@@ -1,0 +1,8 @@
+using Luminar.DAM.Infrastructure.Interfaces;
+
+namespace Luminar.DAM.Core.Providers
+{
+    public class PluginIgnorePathProvider : IIgnorePathsProvider
+    {
+    }
+}

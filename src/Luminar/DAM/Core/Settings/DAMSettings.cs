@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Core.Settings
+{
+    public class DAMSettings : IDAMSettings
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Core.Settings
+{
+    public interface IDAMSettings
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Core.Storages
+{
+    public class DAMStorage
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Luminar.DAM.Core.Interfaces.Printing;
+
+namespace Luminar.DAM.Dialogs.Printing
+{
+    public class PrintModel : IPrintModel
+    {
+    }
+}

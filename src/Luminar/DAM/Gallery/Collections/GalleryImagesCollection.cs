@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Gallery.Collections
+{
+    public class GalleryImagesCollection
+    {
+    }
+}

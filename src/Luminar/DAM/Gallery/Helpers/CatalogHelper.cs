@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Gallery.Helpers
+{
+    public class CatalogHelper
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Gallery.Interfaces
+{
+    public interface IContextMenuItemsFactory
+    {
+    }
+}

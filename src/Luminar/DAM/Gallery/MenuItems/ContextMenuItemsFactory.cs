@@ -1,0 +1,8 @@
+using Luminar.DAM.Gallery.Interfaces;
+
+namespace Luminar.DAM.Gallery.MenuItems
+{
+    public class ContextMenuItemsFactory : IContextMenuItemsFactory
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Gallery.MenuItems.GalleryHeader.Filtering
+{
+    public class FilterMenuItemsCreator
+    {
+    }
+}

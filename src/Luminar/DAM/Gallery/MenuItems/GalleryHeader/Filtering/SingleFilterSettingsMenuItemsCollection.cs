@@ -1,0 +1,8 @@
+using Common.UI.Interfaces.MenuItems;
+
+namespace Luminar.DAM.Gallery.MenuItems.GalleryHeader.Filtering
+{
+    public class SingleFilterSettingsMenuItemsCollection : IFilterMenuItemsCollection
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Gallery.MenuItems.Image
+{
+    public interface INonAccessibleImageMenuItems
+    {
+    }
+}

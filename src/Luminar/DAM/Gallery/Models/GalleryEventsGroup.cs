@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Gallery.Models
+{
+    public class GalleryEventsGroup
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.DAM.Infrastructure.Common
+{
+    public class FileSystemWatcherEventsManager
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.DAM.TopMenu.ViewModels
+{
+    public class TopMenuViewModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.Filters.Models
+{
+    public class FiltersPreviewCollection
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.RightPanel.Filters
+{
+    public class QuickCompareValueSaver
+    {
+    }
+}

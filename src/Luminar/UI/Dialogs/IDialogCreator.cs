@@ -1,0 +1,6 @@
+namespace Luminar.UI.Dialogs
+{
+    public interface IDialogCreator
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.UI.Models
+{
+    public class SinglePreviewPresetModel
+    {
+    }
+}

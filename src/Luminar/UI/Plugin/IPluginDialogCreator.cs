@@ -1,0 +1,6 @@
+namespace Luminar.UI.Plugin
+{
+    public interface IPluginDialogCreator
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar.UI.Plugin
+{
+    public class PluginDialogCreator : IPluginDialogCreator
+    {
+    }
+}

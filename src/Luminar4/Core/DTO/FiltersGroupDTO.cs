@@ -1,0 +1,6 @@
+namespace Luminar4.Core.DTO
+{
+    public class FiltersGroupDTO
+    {
+    }
+}

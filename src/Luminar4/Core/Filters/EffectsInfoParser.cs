@@ -1,0 +1,6 @@
+namespace Luminar4.Core.Filters
+{
+    public class EffectsInfoParser : IEffectsInfoParser
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar4.Core.Filters
+{
+    public interface IFilterOrderParser
+    {
+    }
+}

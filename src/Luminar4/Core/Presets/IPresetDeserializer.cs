@@ -1,0 +1,6 @@
+namespace Luminar4.Core.Presets
+{
+    public interface IPresetDeserializer
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar4.Core.Providers
+{
+    public interface IHistoryStepNamesProvider
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Common.Filters.Interfaces;
+
+namespace Luminar4.Filters.Factories
+{
+    public class EffectsFactory : IEffectsFactory
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar4.Filters.Factories
+{
+    public interface IFiltersGroupFactory
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Luminar5.EducationCenter.Interfaces
+{
+    public interface IScenarioLoaderService
+    {
+    }
+}
