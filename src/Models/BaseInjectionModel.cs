@@ -185,7 +185,7 @@ namespace Luminar4.MainContent.Models
             // interfaces they register appear again below, so the mode-specific choices stay in
             // effect.
             InitPluginTypes(_container);
-            InitPerfomanceTypes(_container);
+            InitPerformanceTypes(_container);
 
             // RegisterSingleton gives one instance per container. RegisterType, as used for the
             // dialog creator and the formatters and readers below, builds a new instance on every
@@ -484,7 +484,7 @@ namespace Luminar4.MainContent.Models
         /// model are replaced by their logging variants. Consumers still depend only on the
         /// interfaces.
         /// </summary>
-        private void InitPerfomanceTypes(IUnityContainer container)
+        private void InitPerformanceTypes(IUnityContainer container)
         {
             if (IsProfilePerformance)
             {
