@@ -398,7 +398,6 @@ namespace Luminar4.MainContent.Models
             // the container.
             _container.RegisterFactory<IImageView>(GetImageView);
 
-            _container.RegisterSingleton<INewPresetItemModelFactory, NewPresetItemModelFactory>();
             _container.RegisterSingleton<IPresetPreviewCache, PresetPreviewCache>();
             _container.RegisterSingleton<IPresetPreviewGenerator, PresetPreviewGenerator>();
 
