@@ -30,6 +30,7 @@ using Common.Core.Processing.RenderSettings;
 using Common.Core.Services;
 using Common.Core.Storages;
 using Common.Crop.Models;
+using Common.Files.FileSystem;
 using Common.Filters.Interfaces;
 using Common.GLImageView.Factories;
 using Common.HorizonControl.Models;
@@ -338,9 +339,7 @@ namespace Luminar4.MainContent.Models
             _container.RegisterSingleton<ICommonSettings, CommonSettings>();
             _container.RegisterSingleton<IBrushService, BrushService>();
             _container.RegisterSingleton<IFileSystem, FileSystem>();
-            // Fully qualified because another archiver type is visible through the imported
-            // namespaces.
-            _container.RegisterSingleton<Common.Files.FileSystem.IArchiver, Common.Files.FileSystem.ZipArchiver>();
+            _container.RegisterSingleton<IArchiver, ZipArchiver>();
             _container.RegisterSingleton<INavigationManager, NavigationManager>();
             _container.RegisterFactory<IAppSettings>(GetAppSettings);
             _container.RegisterSingleton<IPreviewImageFactory, PreviewImageFactory>();
