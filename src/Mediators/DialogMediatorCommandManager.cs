@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Windows;
 using Common.Infrastructure;
 using Common.Infrastructure.Enums;
@@ -89,9 +90,9 @@ namespace Luminar4.MainContent.Mediators
         
         private bool ImportImagesCanExecute()
         {
-            NavigationToViewEnum value = NavigationManager.Instance.GetCurrentModule();
+            NavigationToViewEnum currentModule = NavigationManager.Instance.GetCurrentModule();
             // Import is offered in every module except these four.
-            bool isRightContentVisible = value != NavigationToViewEnum.LumaView && value != NavigationToViewEnum.Printshop && value != NavigationToViewEnum.FileMenuView && value != NavigationToViewEnum.PluginView;
+            bool isRightContentVisible = currentModule != NavigationToViewEnum.LumaView && currentModule != NavigationToViewEnum.Printshop && currentModule != NavigationToViewEnum.FileMenuView && currentModule != NavigationToViewEnum.PluginView;
             // The null-conditional chain yields null when RootFolder or Children is null, and null
             // is not true. So before the root nodes are initialized, the command stays disabled
             // instead of throwing.
@@ -106,19 +107,19 @@ namespace Luminar4.MainContent.Mediators
         
         private ImportImagesViewModel CreateImportImagesViewModel()
         {
-            var wrapper = new System.Collections.Generic.List<NodeItemViewModel>();
+            var viewModels = new List<NodeItemViewModel>();
             // Only FolderNodeModel entries get a view model. Any other node type returned for the
             // root is silently left out of the dialog.
-            foreach (var folderAndChildDeep in _nodeManager.GetNodeWithChildrenForRoot(2))
+            foreach (var nodeWithLevel in _nodeManager.GetNodeWithChildrenForRoot(2))
             {
-                if (folderAndChildDeep.Item1 is FolderNodeModel folderModel)
+                if (nodeWithLevel.Node is FolderNodeModel folderModel)
                 {
-                    var viewModel = new NodeItemViewModel(folderModel, folderAndChildDeep.Item2);
-                    wrapper.Add(viewModel);
+                    var viewModel = new NodeItemViewModel(folderModel, nodeWithLevel.Level);
+                    viewModels.Add(viewModel);
                 }
             }
 
-            return new ImportImagesViewModel(wrapper, _folderImporter, _nodeManager);
+            return new ImportImagesViewModel(viewModels, _folderImporter, _nodeManager);
         }
 
         private void NodeManagerOnRootNodesInitialized()
@@ -130,14 +131,14 @@ namespace Luminar4.MainContent.Mediators
             _nodeManager.RootFolder.ChildRemoved += OnRootFolderChildRemoved;
         }
 
-        private void OnRootFolderChildRemoved(CatalogNodeModel c)
+        private void OnRootFolderChildRemoved(CatalogNodeModel child)
         {
             // The import command's enabled state depends on whether the root has children, so
             // removing a child must make it re-query ImportImagesCanExecute.
             _damMediatorContainer.NodeCommands.ImportImages.RaiseCanExecuteChanged();
         }
 
-        private void OnRootFolderFolderAdded(FolderNodeModel c)
+        private void OnRootFolderFolderAdded(FolderNodeModel folder)
         {
             // Adding a folder may take the root from empty to non-empty, which should enable the
             // import command.
